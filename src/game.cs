@@ -1,0 +1,4 @@
+[System.Serializable]
+public class game : UnityEngine.MonoBehaviour {
+    public static bool isInHole;
+}
