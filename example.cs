@@ -2,7 +2,7 @@
 using UnityEngine;
 var wrap = new wrapmode();
 var trigger = new triggercontrol { ballInHole = new AudioClip { name = "ballInHole" }, apSound = new AudioClip { name = "apSound" } };
-var hole = new GameObject { new AudioSource(), new Animation(), wrap, trigger };
+new GameObject { new AudioSource(), new Animation(), wrap, trigger };
 wrap.Awake();
 foreach (var tag in args) {
     trigger.OnTriggerEnter(new Collider { gameObject = new GameObject { tag = tag } });

@@ -1,5 +1,6 @@
-# The one test: the start's whole output.
-out=$(dotnet run -- club ball ball)
+# The test: the start's whole output.
+out=$(dotnet run -- club ball ball; dotnet run -- club)
 if [ "$out" = "Play Loop
 PlayOneShot ballInHole
-PlayOneShot apSound" ]; then echo "1 passed, 0 failed"; else echo "$out"; echo "0 passed, 1 failed"; exit 1; fi
+PlayOneShot apSound
+Play Loop" ]; then echo "1 passed, 0 failed"; else echo "$out"; echo "0 passed, 1 failed"; exit 1; fi
